@@ -23,14 +23,14 @@ internal class AbstractComponentTrackerInvoker : AbstractComponentTracker {
 	/// </summary>
 	static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/core/spi/AbstractComponentTracker", typeof (AbstractComponentTrackerInvoker));
 
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members; }
 	}
 
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected override global::System.Type ThresholdType {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members.ManagedPeerType; }
 	}

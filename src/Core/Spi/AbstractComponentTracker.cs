@@ -448,21 +448,21 @@ public abstract class AbstractComponentTracker : global::Java.Lang.Object, globa
 	// This binds the type to the Java class by its exact JNI name. The InvokeVirtual calls compare
 	// the runtime type with AbstractComponentTracker to choose virtual or non-virtual dispatch.
 	static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/core/spi/AbstractComponentTracker", typeof (AbstractComponentTracker));
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members; }
 	}
 	// ThresholdClass and ThresholdType report which Java class and which managed type this peer is
 	// bound to.
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected override IntPtr ThresholdClass {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
 
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected override global::System.Type ThresholdType {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members.ManagedPeerType; }
 	}

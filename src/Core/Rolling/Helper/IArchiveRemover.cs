@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace CH.Qos.Logback.Core.Rolling.Helper
 {
-    partial interface IArchiveRemover : global::CH.Qos.Logback.Core.Spi.IContextAware
+    public partial interface IArchiveRemover : global::CH.Qos.Logback.Core.Spi.IContextAware
     {
     }
 
