@@ -17,7 +17,7 @@ namespace CH.Qos.Logback.Core {
 	/// Appender that has no managed class of its own.
 	/// </summary>
 	[global::Android.Runtime.Register ("ch/qos/logback/core/Appender", DoNotGenerateAcw=true)]
-	internal class IAppenderInvoker : global::Java.Lang.Object, IAppender {
+	internal partial class IAppenderInvoker : global::Java.Lang.Object, IAppender {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/core/Appender", typeof (IAppenderInvoker));
 
 		static IntPtr java_class_ref {

@@ -116,4 +116,54 @@ namespace Android.Runtime
 		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
 		public override void SetLength (long value) => throw new NotSupportedException ();
 	}
+
+	/// <summary>A Java InputStream used as a C# stream.</summary>
+	public unsafe class InputStreamInvoker : Stream
+	{
+		readonly Java.Lang.Object peer;
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/InputStream", typeof (InputStreamInvoker));
+
+		public InputStreamInvoker (Java.Lang.Object stream) { peer = stream; }
+
+		public static Stream? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : new InputStreamInvoker (new Java.Lang.Object (handle, transfer));
+
+		public override int Read (byte [] buffer, int offset, int count)
+		{
+			if (count == 0)
+				return 0;
+			var arr = Jni.NewPrimitiveArray (Jni.Byte, count);
+			var a = stackalloc JniArgumentValue [3];
+			a [0] = new JniArgumentValue (arr);
+			a [1] = new JniArgumentValue (0);
+			a [2] = new JniArgumentValue (count);
+			try {
+				int n = _members.InstanceMethods.InvokeVirtualInt32Method ("read.([BII)I", peer, a);
+				if (n <= 0)
+					return 0;
+				var got = JNIEnv.GetArray<byte> (arr)!;
+				Array.Copy (got, 0, buffer, offset, n);
+				return n;
+			} finally { Jni.DeleteLocalRef (arr); }
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (disposing && peer.Handle != IntPtr.Zero) {
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("close.()V", peer, null);
+				peer.Dispose ();
+			}
+			base.Dispose (disposing);
+		}
+
+		public override bool CanRead => true;
+		public override bool CanSeek => false;
+		public override bool CanWrite => false;
+		public override long Length => throw new NotSupportedException ();
+		public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
+		public override void Flush () { }
+		public override void Write (byte [] buffer, int offset, int count) => throw new NotSupportedException ();
+		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
+		public override void SetLength (long value) => throw new NotSupportedException ();
+	}
 }

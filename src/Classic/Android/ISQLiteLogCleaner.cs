@@ -5,6 +5,12 @@ using Java.Interop;
 namespace CH.Qos.Logback.Classic.Android
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ch.qos.logback.classic.android']/interface[@name='SQLiteLogCleaner']"
+	// performLogCleanup (java.sql.Connection, Duration) is not bound: nothing here calls it and java.sql has no peer.
+	[Register ("ch/qos/logback/classic/android/SQLiteLogCleaner", "", "CH.Qos.Logback.Classic.Android.ISQLiteLogCleanerInvoker")]
+	public interface ISQLiteLogCleaner : IJavaObject, IJavaPeerable {
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='ch.qos.logback.classic.android']/interface[@name='SQLiteLogCleaner']"
 	[Register ("ch/qos/logback/classic/android/SQLiteLogCleaner", DoNotGenerateAcw=true)]
 	internal class ISQLiteLogCleanerInvoker : Java.Lang.Object, ISQLiteLogCleaner {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/classic/android/SQLiteLogCleaner", typeof (ISQLiteLogCleanerInvoker));

@@ -8,7 +8,7 @@ namespace CH.Qos.Logback.Classic.Android {
 	/// generated for this type.
 	/// </summary>
 	[global::Android.Runtime.Register ("ch/qos/logback/classic/android/SQLiteAppender", DoNotGenerateAcw=true)]
-	public class SQLiteAppender : global::CH.Qos.Logback.Core.UnsynchronizedAppenderBase {
+	public unsafe class SQLiteAppender : global::CH.Qos.Logback.Core.UnsynchronizedAppenderBase {
 
 		/// <summary>
 		/// Binds the JNI class name to this managed type; every member lookup below goes through it

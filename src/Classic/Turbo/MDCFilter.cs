@@ -10,7 +10,7 @@ namespace CH.Qos.Logback.Classic.Turbo
     /// invoker.
     /// </summary>
     [global::Android.Runtime.Register("ch/qos/logback/classic/turbo/MDCFilter", DoNotGenerateAcw=true)]
-    public class MDCFilter : global::CH.Qos.Logback.Classic.Turbo.MatchingFilter
+    public unsafe class MDCFilter : global::CH.Qos.Logback.Classic.Turbo.MatchingFilter
     {
 
         internal static new IntPtr class_ref {

@@ -9,7 +9,7 @@ namespace CH.Qos.Logback.Classic.Turbo
     /// already exists in the library. The registered path must match the JNI class name exactly.
     /// </summary>
     [global::Android.Runtime.Register("ch/qos/logback/classic/turbo/MatchingFilter", DoNotGenerateAcw=true)]
-    public abstract class MatchingFilter : global::CH.Qos.Logback.Classic.Turbo.TurboFilter
+    public abstract unsafe class MatchingFilter : global::CH.Qos.Logback.Classic.Turbo.TurboFilter
     {
         [global::Android.Runtime.Register("onMatch")]
         protected CH.Qos.Logback.Core.Spi.FilterReply OnMatch {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace CH.Qos.Logback.Classic.Turbo
 {
     [global::Android.Runtime.Register("ch/qos/logback/classic/turbo/ReconfigureOnChangeFilter", DoNotGenerateAcw=true)]
-    public class ReconfigureOnChangeFilter : global::CH.Qos.Logback.Classic.Turbo.TurboFilter
+    public unsafe class ReconfigureOnChangeFilter : global::CH.Qos.Logback.Classic.Turbo.TurboFilter
     {
         /// <summary>
         /// A C# const is copied into calling assemblies at build time. A changed value reaches them

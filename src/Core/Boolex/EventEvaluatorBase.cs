@@ -7,7 +7,7 @@ namespace CH.Qos.Logback.Core.Boolex {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.boolex']/class[@name='EventEvaluatorBase']"
 	[Register ("ch/qos/logback/core/boolex/EventEvaluatorBase", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
-	public abstract partial class EventEvaluatorBase : global::CH.Qos.Logback.Core.Spi.ContextAwareBase, global::CH.Qos.Logback.Core.Spi.ILifeCycle, global::CH.Qos.Logback.Core.Boolex.IEventEvaluator {
+	public abstract unsafe partial class EventEvaluatorBase : global::CH.Qos.Logback.Core.Spi.ContextAwareBase, global::CH.Qos.Logback.Core.Spi.ILifeCycle, global::CH.Qos.Logback.Core.Boolex.IEventEvaluator {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ch.qos.logback.core.boolex']/class[@name='EventEvaluatorBase']/constructor[@name='EventEvaluatorBase' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe EventEvaluatorBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -158,6 +158,10 @@ namespace CH.Qos.Logback.Core.Boolex {
 			__this.Stop ();
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.boolex']/interface[@name='EventEvaluator']/method[@name='evaluate' and count(parameter)=1]"
+		[Register ("evaluate", "(Ljava/lang/Object;)Z", "")]
+		public abstract bool Evaluate (global::Java.Lang.Object p0);
 
 		internal static new IntPtr class_ref {
 			get {

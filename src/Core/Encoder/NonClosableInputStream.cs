@@ -5,7 +5,7 @@ using Java.Interop;
 namespace CH.Qos.Logback.Core.Encoder {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='NonClosableInputStream']"
 	[Register ("ch/qos/logback/core/encoder/NonClosableInputStream", DoNotGenerateAcw=true)]
-	public class NonClosableInputStream : global::Java.IO.FilterInputStream {
+	public unsafe class NonClosableInputStream : global::Java.IO.FilterInputStream {
 		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='NonClosableInputStream']/method[@name='realClose' and count(parameter)=0]"
 		[Register ("realClose", "()V", "GetRealCloseHandler")]
 		public virtual void RealClose ()

@@ -6,7 +6,7 @@ namespace CH.Qos.Logback.Core.Encoder {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='ObjectStreamEncoder']"
 	[Register ("ch/qos/logback/core/encoder/ObjectStreamEncoder", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
-	public class ObjectStreamEncoder : global::CH.Qos.Logback.Core.Encoder.EncoderBase {
+	public unsafe class ObjectStreamEncoder : global::CH.Qos.Logback.Core.Encoder.EncoderBase {
 		// Metadata.xml XPath field reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='ObjectStreamEncoder']/field[@name='START_PEBBLE']"
 		[Register ("START_PEBBLE")]
 		public const int StartPebble = (int) 1853421169;

@@ -7,7 +7,7 @@ namespace CH.Qos.Logback.Core.Joran
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.joran']/class[@name='JoranConfiguratorBase']"
     [global::Android.Runtime.Register("ch/qos/logback/core/joran/JoranConfiguratorBase", DoNotGenerateAcw = true)]
-    public abstract class JoranConfiguratorBase : CH.Qos.Logback.Core.Spi.GenericConfigurator
+    public abstract class JoranConfiguratorBase : CH.Qos.Logback.Core.Joran.GenericConfigurator
     {
 		/// <summary>
 		/// Handle of the Java class this type binds. It hides the base type's class_ref, so lookups

@@ -296,7 +296,7 @@ namespace CH.Qos.Logback.Core.Pattern {
 				 __args [0] = new JniArgumentValue (native_p0);
 				// A zero handle for a null Throwable reaches Java as null. Only the string needs a
 				// local reference deleted, because p1's handle belongs to its wrapper.
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -359,7 +359,7 @@ namespace CH.Qos.Logback.Core.Pattern {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				 __args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -450,7 +450,7 @@ namespace CH.Qos.Logback.Core.Pattern {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				 __args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);

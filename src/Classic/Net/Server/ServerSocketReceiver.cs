@@ -8,7 +8,7 @@ namespace CH.Qos.Logback.Classic.Net.Server
     /// ch/qos/logback/classic/net/server/ServerSocketReceiver
     /// </java-name>
     [global::Android.Runtime.RegisterAttribute("ch/qos/logback/classic/net/server/ServerSocketReceiver", DoNotGenerateAcw=true)]
-    public class ServerSocketReceiver : global::CH.Qos.Logback.Classic.Net.Server.ReceiverBase {
+    public class ServerSocketReceiver : global::CH.Qos.Logback.Classic.Net.ReceiverBase {
         /// <java-name>
         /// DEFAULT_BACKLOG
         /// </java-name>

@@ -54,7 +54,7 @@ namespace CH.Qos.Logback.Core.Joran.Action
         }
 
         [Register (".ctor", "()V", "")]
-        public ImplicitAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ImplicitAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If the runtime already attached a Java instance because creation started on the Java
             // side, making another would pair one peer with two Java objects.

@@ -52,7 +52,7 @@ namespace CH.Qos.Logback.Core.Joran.Action
         }
 
         [Register (".ctor", "()V", "")]
-        public IncludeAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe IncludeAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creating a second Java object when the runtime already attached one during
             // activation from Java.

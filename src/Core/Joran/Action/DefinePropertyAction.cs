@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using CH.Qos.Logback.Core.Joran.Spi;
 using Org.Xml.Sax;
 

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using CH.Qos.Logback.Core.Joran.Util;
 using CH.Qos.Logback.Core.Util;
 

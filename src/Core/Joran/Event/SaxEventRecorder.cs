@@ -269,7 +269,7 @@ namespace CH.Qos.Logback.Core.Joran.Event {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
                 __args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
                 // A null throwable is passed as a Java null.
-                __args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p1).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
@@ -338,7 +338,7 @@ namespace CH.Qos.Logback.Core.Joran.Event {
             try {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
                 __args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-                __args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p1).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
@@ -439,7 +439,7 @@ namespace CH.Qos.Logback.Core.Joran.Event {
             try {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
                 __args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
-                __args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new global::Java.Interop.JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p1).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);

@@ -25,7 +25,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         }
 
         [Register(".ctor", "()V", "")]
-        public ActionException() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ActionException() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation when a handle was already attached, so no second Java object is made.
             if (Handle != IntPtr.Zero)
@@ -46,7 +46,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // A null cause is passed to Java as a null reference.
-                __args[0] = new JniArgumentValue(((object)p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                __args[0] = new JniArgumentValue(((object)p0) == null ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject)p0).Handle);
                 var __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/Throwable;)V", GetType(), __args);
                 // Handle is attached before FinishCreateInstance so the Java constructor runs on
                 // this peer.

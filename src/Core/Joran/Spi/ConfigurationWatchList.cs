@@ -30,7 +30,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         }
 
         [Register(".ctor", "()V", "")]
-        public ConfigurationWatchList() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ConfigurationWatchList() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
@@ -56,7 +56,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         /// </summary>
         static IntPtr n_GetCopyOfFileWatchList(IntPtr jnienv, IntPtr native__this)
         {
-            return JavaList<Java.IO.File>.ToLocalJniHandle( Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!.CopyOfFileWatchList);
+            return JavaList<Java.IO.File>.ToLocalJniHandle( Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.CopyOfFileWatchList);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         /// </summary>
         static IntPtr n_GetMainURL(IntPtr jnienv, IntPtr native__this)
         {
-            return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MainURL);
+            return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.MainURL);
         }
         static Delegate cb_setMainURL_Ljava_net_URL_;
         static Delegate GetSetMainURL_Ljava_net_URL_Handler()
@@ -110,8 +110,8 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         /// </summary>
         static void n_SetMainURL_Ljava_net_URL_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList __this = Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            Java.Net.URL p0 = Java.Lang.Object.GetObject<Java.Net.URL>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList __this = Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            Java.Net.URL p0 = Java.Lang.Object.GetObject<Java.Net.URL>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             __this.MainURL = p0;
         }
 
@@ -165,8 +165,8 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         /// </summary>
         static void n_AddToWatchList_Ljava_net_URL_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList __this = Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            Java.Net.URL p0 = Java.Lang.Object.GetObject<Java.Net.URL>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList __this = Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            Java.Net.URL p0 = Java.Lang.Object.GetObject<Java.Net.URL>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             __this.AddToWatchList(p0);
         }
 
@@ -200,7 +200,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         /// </summary>
         static bool n_ChangeDetected(IntPtr jnienv, IntPtr native__this)
         {
-            return Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!.ChangeDetected();
+            return Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.ChangeDetected();
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
         /// </summary>
         static void n_Clear(IntPtr jnienv, IntPtr native__this)
         {
-            Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Clear();
+            Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.Spi.ConfigurationWatchList>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Clear();
         }
 
         [Register("clear", "()V", "GetClearHandler")]

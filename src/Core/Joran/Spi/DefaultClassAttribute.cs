@@ -3,7 +3,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi
     /// <summary>
     /// Mirrors the Java DefaultClass annotation as metadata only; it carries no values.
     /// </summary>
-    [Android.Runtime.Annotation("ch.qos.logback.core.joran.spi.DefaultClass")]
+    [global::Android.Runtime.Annotation("ch.qos.logback.core.joran.spi.DefaultClass")]
     public class DefaultClassAttribute : global::System.Attribute
     {
         public DefaultClassAttribute()

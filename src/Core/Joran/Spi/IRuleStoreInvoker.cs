@@ -8,7 +8,7 @@ namespace CH.Qos.Logback.Core.Joran.Spi {
 	/// IRuleStore.
 	/// </summary>
 	[global::Android.Runtime.Register ("ch/qos/logback/core/joran/spi/RuleStore", DoNotGenerateAcw=true)]
-	internal class IRuleStoreInvoker : global::Java.Lang.Object, IRuleStore {
+	internal partial class IRuleStoreInvoker : global::Java.Lang.Object, IRuleStore {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/core/joran/spi/RuleStore", typeof (IRuleStoreInvoker));
 

@@ -31,7 +31,7 @@ namespace CH.Qos.Logback.Core.Joran.Util
         }
 
         [Register(".ctor", "()V", "")]
-        public StringToObjectConverter() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe StringToObjectConverter() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived type or activation path may already have attached a Java object; creating
             // another here would replace that handle.

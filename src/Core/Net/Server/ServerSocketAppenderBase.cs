@@ -112,7 +112,7 @@ namespace CH.Qos.Logback.Core.Net.Server
             CH.Qos.Logback.Core.Net.Server.ServerSocketAppenderBase __this = global::Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Net.Server.ServerSocketAppenderBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // DoNotTransfer is used because the argument reference belongs to the Java caller and
             // must not be freed here.
-            string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            string? p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.Address = p0;
         }
 #pragma warning restore 0169

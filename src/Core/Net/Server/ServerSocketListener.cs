@@ -34,7 +34,7 @@ namespace CH.Qos.Logback.Core.Net.Server
         static IntPtr n_CreateClient_Ljava_lang_String_Ljava_net_Socket_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             global::CH.Qos.Logback.Core.Net.Server.ServerSocketListener __this = global::Java.Lang.Object.GetObject<global::CH.Qos.Logback.Core.Net.Server.ServerSocketListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             Java.Net.Socket p1 = global::Java.Lang.Object.GetObject<Java.Net.Socket>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.CreateClient(p0, p1));
             return __ret;

@@ -13,7 +13,7 @@ namespace CH.Qos.Logback.Core.Rolling.Helper
     /**
      * FileNamePattern represents a string pattern such as <code>foo-%d{yyyy-MM-dd}-%i.log</code>.
      */
-    [Android.Runtime.Register("ch/qos/logback/core/rolling/helper/FileNamePattern", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("ch/qos/logback/core/rolling/helper/FileNamePattern", DoNotGenerateAcw = true)]
     public class FileNamePattern : ContextAwareBase
     {
         /// <summary>

@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace CH.Qos.Logback.Core.Rolling.Helper
 {
+    [global::Android.Runtime.Register("ch/qos/logback/core/rolling/helper/ArchiveRemover", "", "CH.Qos.Logback.Core.Rolling.Helper.IArchiveRemoverInvoker")]
     public partial interface IArchiveRemover : global::CH.Qos.Logback.Core.Spi.IContextAware
     {
     }

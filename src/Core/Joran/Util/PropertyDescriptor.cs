@@ -1,0 +1,40 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace CH.Qos.Logback.Core.Joran.Util {
+	/// <summary>
+	/// Managed peer of ch.qos.logback.core.joran.util.PropertyDescriptor, as Introspector and
+	/// PropertySetter name it. The served logback 1.2.11 has no such class (its PropertySetter
+	/// reads a joran.util.beans.BeanDescription instead), so no Java object ever arrives as this type there.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.joran.util']/class[@name='PropertyDescriptor']"
+	[global::Android.Runtime.Register ("ch/qos/logback/core/joran/util/PropertyDescriptor", DoNotGenerateAcw=true)]
+	public class PropertyDescriptor : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/core/joran/util/PropertyDescriptor", typeof (PropertyDescriptor));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PropertyDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
