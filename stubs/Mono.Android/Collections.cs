@@ -47,21 +47,21 @@ namespace Android.Runtime
 			var it = Iterator ();
 			try {
 				IntPtr e;
-				while ((e = Next (it)) != IntPtr.Zero || HasMore)
+				while ((e = Next (it)) != IntPtr.Zero || hasMore)
 					yield return JavaConvert.FromJniHandle<T> (e, JniHandleOwnership.TransferLocalRef)!;
 			} finally { Jni.DeleteLocalRef (it); }
 		}
 
-		bool HasMore;
+		bool hasMore;
 
 		IntPtr Iterator () => _c.InstanceMethods.InvokeVirtualObjectMethod ("iterator.()Ljava/util/Iterator;", this, null).Handle;
 
-		/// <summary>The next element, or zero with HasMore false at the end (a null element keeps HasMore true).</summary>
+		/// <summary>The next element, or zero with hasMore false at the end (a null element keeps hasMore true).</summary>
 		IntPtr Next (IntPtr it)
 		{
 			var itClass = Jni.FindClassCached ("java/util/Iterator");
-			HasMore = Jni.Call<byte> (Jni.Virtual, Jni.Boolean, it, IntPtr.Zero, Jni.GetMethodID (itClass, "hasNext", "()Z"), null) != 0;
-			return HasMore ? Jni.Call<IntPtr> (Jni.Virtual, Jni.Object, it, IntPtr.Zero, Jni.GetMethodID (itClass, "next", "()Ljava/lang/Object;"), null) : IntPtr.Zero;
+			hasMore = Jni.Call<byte> (Jni.Virtual, Jni.Boolean, it, IntPtr.Zero, Jni.GetMethodID (itClass, "hasNext", "()Z"), null) != 0;
+			return hasMore ? Jni.Call<IntPtr> (Jni.Virtual, Jni.Object, it, IntPtr.Zero, Jni.GetMethodID (itClass, "next", "()Ljava/lang/Object;"), null) : IntPtr.Zero;
 		}
 
 		public IEnumerator GetEnumerator () => Items<object> ().GetEnumerator ();
@@ -86,8 +86,8 @@ namespace Android.Runtime
 			var k = Jni.FindClassCached (javaClass);
 			var r = Jni.NewObject (k, Jni.GetMethodID (k, "<init>", "()V"), null);
 			var add = Jni.GetMethodID (k, "add", "(Ljava/lang/Object;)Z");
+			var a = stackalloc JniArgumentValue [1];
 			foreach (var e in items) {
-				var a = stackalloc JniArgumentValue [1];
 				var h = JavaConvert.ToLocalJniHandle (e);
 				a [0] = new JniArgumentValue (h);
 				Jni.Call<byte> (Jni.Virtual, Jni.Boolean, r, IntPtr.Zero, add, a);
