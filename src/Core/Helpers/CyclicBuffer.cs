@@ -33,5 +33,27 @@ namespace CH.Qos.Logback.Core.Helpers {
 		}
 
 		protected CyclicBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.helpers']/class[@name='CyclicBuffer']/method[@name='add' and count(parameter)=1 and parameter[1][@type='E']]"
+		[Register ("add", "(Ljava/lang/Object;)V", "")]
+		public virtual unsafe void Add (global::Java.Lang.Object? p0)
+		{
+			const string __id = "add.(Ljava/lang/Object;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.helpers']/class[@name='CyclicBuffer']/method[@name='length' and count(parameter)=0]"
+		[Register ("length", "()I", "")]
+		public virtual unsafe int Length ()
+		{
+			const string __id = "length.()I";
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+		}
 	}
 }
