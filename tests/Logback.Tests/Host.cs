@@ -104,6 +104,41 @@ namespace Logback.Tests
 			return Java.Lang.Object.GetObject<ILoggingEvent> (e, JniHandleOwnership.TransferLocalRef)!;
 		}
 
+		/// <summary>An event whose exception, an IllegalStateException "outer", has as its cause the
+		/// NumberFormatException that Java's Integer.valueOf("boom") throws (one with stack frames).</summary>
+		public static ILoggingEvent EventWithCause (IntPtr logger, string level, string message)
+		{
+			var integer = JNIEnv.FindClass ("java/lang/Integer");
+			var boom = JNIEnv.NewString ("boom");
+			Java.Lang.Throwable cause;
+			try { JNIEnv.CallStaticObjectMethod (integer, JNIEnv.GetStaticMethodID (integer, "valueOf", "(Ljava/lang/String;)Ljava/lang/Integer;"), new JValue (boom)); throw new InvalidOperationException (); }
+			catch (Java.Lang.Throwable thrown) { cause = thrown; }
+			finally { JNIEnv.DeleteLocalRef (boom); JNIEnv.DeleteGlobalRef (integer); }
+			var k = JNIEnv.FindClass ("java/lang/IllegalStateException");
+			var fqcn = JNIEnv.NewString ("ch.qos.logback.classic.Logger");
+			var outer = JNIEnv.NewString ("outer");
+			var s = JNIEnv.NewString (message);
+			var lv = JavaLevel (level);
+			var t = JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "(Ljava/lang/String;Ljava/lang/Throwable;)V"), new JValue (outer), new JValue (cause.Handle));
+			var e = JNIEnv.NewObject (eventClass, JNIEnv.GetMethodID (eventClass, "<init>", "(Ljava/lang/String;Lch/qos/logback/classic/Logger;Lch/qos/logback/classic/Level;Ljava/lang/String;Ljava/lang/Throwable;[Ljava/lang/Object;)V"),
+				new JValue (fqcn), new JValue (logger), new JValue (lv), new JValue (s), new JValue (t), new JValue (IntPtr.Zero));
+			foreach (var r in new [] { fqcn, outer, s, lv, t })
+				JNIEnv.DeleteLocalRef (r);
+			JNIEnv.DeleteGlobalRef (k);
+			GC.KeepAlive (cause);
+			return Java.Lang.Object.GetObject<ILoggingEvent> (e, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		/// <summary>Puts a property into the context (read by %property and ${...}).</summary>
+		public static void PutProperty (IContext context, string key, string value)
+		{
+			var k = JNIEnv.NewString (key);
+			var v = JNIEnv.NewString (value);
+			JNIEnv.CallVoidMethod (context.Handle, JNIEnv.GetMethodID (contextClass, "putProperty", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (k), new JValue (v));
+			JNIEnv.DeleteLocalRef (k);
+			JNIEnv.DeleteLocalRef (v);
+		}
+
 		public static void PutMdc (string key, string value)
 		{
 			var k = JNIEnv.NewString (key);

@@ -33,6 +33,22 @@ namespace CH.Qos.Logback.Core.Pattern {
 		}
 
 		protected Converter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Abstract in Java; bound virtual here so the concrete converter peers, which do not
+		// redeclare it, reach the Java class's own convert.
+		[global::Android.Runtime.Register ("convert", "(Ljava/lang/Object;)Ljava/lang/String;", "")]
+		public virtual unsafe string? Convert (global::Java.Lang.Object? p0)
+		{
+			const string __id = "convert.(Ljava/lang/Object;)Ljava/lang/String;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("ch/qos/logback/core/pattern/Converter", DoNotGenerateAcw=true)]
