@@ -3,7 +3,14 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace CH.Qos.Logback.Core.Rolling.Helper {
-	// The IContextAware member of the ArchiveRemover invoker, called on the Java object.
+	// What a caller needs to remove archives past max history (TimeBasedArchiveRemover in 1.2.11).
+	public partial interface IArchiveRemover {
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.rolling.helper']/interface[@name='ArchiveRemover']/method[@name='clean' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+		[Register ("clean", "(Ljava/util/Date;)V", "GetClean_Ljava_util_Date_Handler:CH.Qos.Logback.Core.Rolling.Helper.IArchiveRemoverInvoker, ThirdParties.Logback")]
+		void Clean (global::Java.Util.Date p0);
+	}
+
+	// The IContextAware member and clean of the ArchiveRemover invoker, called on the Java object.
 	internal partial class IArchiveRemoverInvoker {
 		public unsafe global::CH.Qos.Logback.Core.IContext? Context {
 			[Register ("getContext", "()Lch/qos/logback/core/Context;", "")]
@@ -20,6 +27,18 @@ namespace CH.Qos.Logback.Core.Rolling.Helper {
 				} finally {
 					global::System.GC.KeepAlive (value);
 				}
+			}
+		}
+
+		[Register ("clean", "(Ljava/util/Date;)V", "")]
+		public unsafe void Clean (global::Java.Util.Date p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("clean.(Ljava/util/Date;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
 			}
 		}
 	}

@@ -56,5 +56,16 @@ namespace CH.Qos.Logback.Core.Rolling.Helper {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
+
+		// The period the date pattern rolls over by, as TimeBasedFileNamingAndTriggeringPolicyBase reports it.
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.rolling.helper']/class[@name='RollingCalendar']/method[@name='getPeriodicityType' and count(parameter)=0]"
+		public virtual unsafe global::CH.Qos.Logback.Core.Rolling.Helper.PeriodicityType PeriodicityType {
+			[Register ("getPeriodicityType", "()Lch/qos/logback/core/rolling/helper/PeriodicityType;", "GetGetPeriodicityTypeHandler")]
+			get {
+				const string __id = "getPeriodicityType.()Lch/qos/logback/core/rolling/helper/PeriodicityType;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::CH.Qos.Logback.Core.Rolling.Helper.PeriodicityType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
