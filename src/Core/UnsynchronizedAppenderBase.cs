@@ -45,6 +45,27 @@ namespace CH.Qos.Logback.Core {
 			}
 		}
 
+		public virtual unsafe string? Name {
+			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getName.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[global::Android.Runtime.Register ("setName", "(Ljava/lang/String;)V", "")]
+			set {
+				const string __id = "setName.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
 		[global::Android.Runtime.Register ("start", "()V", "")]
 		public virtual unsafe void Start ()
 		{

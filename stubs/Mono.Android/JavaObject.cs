@@ -232,6 +232,12 @@ namespace Java.Lang
 	{
 		public NoSuchMethodError (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("java/lang/NoClassDefFoundError", DoNotGenerateAcw = true)]
+	public class NoClassDefFoundError : Error
+	{
+		public NoClassDefFoundError (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Java.IO

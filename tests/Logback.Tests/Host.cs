@@ -87,6 +87,10 @@ namespace Logback.Tests
 		public static void AddAppender (IntPtr logger, IAppender appender)
 			=> JNIEnv.CallVoidMethod (logger, JNIEnv.GetMethodID (loggerClass, "addAppender", "(Lch/qos/logback/core/Appender;)V"), new JValue (appender));
 
+		/// <summary>Adds the turbo filter to the context (LoggerContext.addTurboFilter).</summary>
+		public void AddTurboFilter (CH.Qos.Logback.Classic.Turbo.TurboFilter filter)
+			=> JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (contextClass, "addTurboFilter", "(Lch/qos/logback/classic/turbo/TurboFilter;)V"), new JValue (filter));
+
 		public static void SetAdditive (IntPtr logger, bool additive)
 			=> JNIEnv.CallVoidMethod (logger, JNIEnv.GetMethodID (loggerClass, "setAdditive", "(Z)V"), new JValue (additive));
 

@@ -7,6 +7,8 @@ namespace CH.Qos.Logback.Core.Spi {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ch.qos.logback.core.spi']/interface[@name='PropertyContainer']"
 	[global::Android.Runtime.Register ("ch/qos/logback/core/spi/PropertyContainer", "", "CH.Qos.Logback.Core.Spi.IPropertyContainerInvoker")]
 	public partial interface IPropertyContainer : IJavaObject, IJavaPeerable {
+		[global::Android.Runtime.Register ("getProperty", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		string? GetProperty (string? p0);
 	}
 
 	[global::Android.Runtime.Register ("ch/qos/logback/core/spi/PropertyContainer", DoNotGenerateAcw=true)]
@@ -63,6 +65,21 @@ namespace CH.Qos.Logback.Core.Spi {
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		[global::Android.Runtime.Register ("getProperty", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public unsafe string? GetProperty (string? p0)
+		{
+			const string __id = "getProperty.(Ljava/lang/String;)Ljava/lang/String;";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }
