@@ -675,5 +675,18 @@ namespace Android.Content
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/ContextWrapper", typeof (ContextWrapper));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public ContextWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>Folders under baseFolder; a null package name gives the stand-in's default.</summary>
+		public unsafe ContextWrapper (string baseFolder, string? packageName) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var b = Jni.NewString (baseFolder);
+			var p = Jni.NewString (packageName);
+			var a = stackalloc JniArgumentValue [2];
+			a [0] = new JniArgumentValue (b);
+			a [1] = new JniArgumentValue (p);
+			try {
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", GetType (), a).Handle, JniHandleOwnership.TransferLocalRef);
+			} finally { Jni.DeleteLocalRef (b); Jni.DeleteLocalRef (p); }
+		}
 	}
 }

@@ -50,6 +50,19 @@ namespace Logback.Tests
 
 		public IntPtr Root => Logger ("ROOT");
 
+		/// <summary>The Logger of this name from SLF4J's default context (LoggerFactory.getLogger), as a global reference.</summary>
+		public static IntPtr DefaultLogger (string name)
+		{
+			var factory = JNIEnv.FindClass ("org/slf4j/LoggerFactory");
+			var s = JNIEnv.NewString (name);
+			var l = JNIEnv.CallStaticObjectMethod (factory, JNIEnv.GetStaticMethodID (factory, "getLogger", "(Ljava/lang/String;)Lorg/slf4j/Logger;"), new JValue (s));
+			var g = JNIEnv.NewGlobalRef (l);
+			JNIEnv.DeleteLocalRef (l);
+			JNIEnv.DeleteLocalRef (s);
+			JNIEnv.DeleteGlobalRef (factory);
+			return g;
+		}
+
 		/// <summary>Logs through the logger: level is trace, debug, info, warn or error.</summary>
 		public static void Log (IntPtr logger, string level, string message)
 			=> Call (logger, loggerClass, level, "(Ljava/lang/String;)V", message);

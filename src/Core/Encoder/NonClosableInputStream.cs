@@ -6,6 +6,26 @@ namespace CH.Qos.Logback.Core.Encoder {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='NonClosableInputStream']"
 	[Register ("ch/qos/logback/core/encoder/NonClosableInputStream", DoNotGenerateAcw=true)]
 	public unsafe class NonClosableInputStream : global::Java.IO.FilterInputStream {
+		// The Java constructor is package-private in logback 1.2.11 (JNI calls it all the same); it is
+		// bound because nothing bound hands out a NonClosableInputStream.
+		[Register (".ctor", "(Ljava/io/InputStream;)V", "")]
+		public unsafe NonClosableInputStream (global::Java.IO.InputStream p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "(Ljava/io/InputStream;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='NonClosableInputStream']/method[@name='realClose' and count(parameter)=0]"
 		[Register ("realClose", "()V", "GetRealCloseHandler")]
 		public virtual void RealClose ()

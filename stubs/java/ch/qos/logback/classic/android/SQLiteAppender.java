@@ -70,13 +70,18 @@ public class SQLiteAppender extends UnsynchronizedAppenderBase<ILoggingEvent> {
         return maxHistoryMs;
     }
 
-    /** The cleaner in use: the one set, else one that runs SQLBuilder.buildDeleteExpiredLogsSQL. */
+    /**
+     * The cleaner in use: the one set, else one that runs SQLBuilder.buildDeleteExpiredLogsSQL
+     * with the cut-off bound as its parameter.
+     */
     public SQLiteLogCleaner getLogCleaner() {
         if (logCleaner == null) {
             logCleaner = (connection, expiry) -> {
                 long cutoff = System.currentTimeMillis() - expiry.getMilliseconds();
-                try (Statement statement = connection.createStatement()) {
-                    statement.executeUpdate(SQLBuilder.buildDeleteExpiredLogsSQL(dbNameResolver, cutoff));
+                try (PreparedStatement statement = connection.prepareStatement(
+                        SQLBuilder.buildDeleteExpiredLogsSQL(dbNameResolver, cutoff))) {
+                    statement.setLong(1, cutoff);
+                    statement.executeUpdate();
                 }
             };
         }

@@ -106,13 +106,13 @@ public class SQLBuilder {
     }
 
     /**
-     * Deletes the events whose timestamp is older than expiryTime (milliseconds since the epoch);
-     * their property and exception rows go with them through the foreign keys. The bound signature
-     * hands the cut-off in as a Java long, so it is written into the statement as a number (only
-     * digits and a sign can appear); the table and column names come from the resolver.
+     * Deletes the events whose timestamp is older than the cut-off (milliseconds since the epoch);
+     * their property and exception rows go with them through the foreign keys. Parameter: the
+     * cut-off, bound by the caller (the log cleaner). expiryTime stays in the bound signature but
+     * is not written into the statement; the table and column names come from the resolver.
      */
     public static String buildDeleteExpiredLogsSQL(DBNameResolver r, long expiryTime) {
         return "DELETE FROM " + table(r, TableName.LOGGING_EVENT)
-                + " WHERE " + col(r, ColumnName.TIMESTMP) + " < " + Long.toString(expiryTime);
+                + " WHERE " + col(r, ColumnName.TIMESTMP) + " < ?";
     }
 }
