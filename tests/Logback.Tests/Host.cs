@@ -3,6 +3,9 @@ using Android.Runtime;
 using CH.Qos.Logback.Classic.Spi;
 using CH.Qos.Logback.Core;
 
+// Tests that swap Java's System.out/System.err, or share the default context and the MDC, must not overlap.
+[assembly: Xunit.CollectionBehavior (DisableTestParallelization = true)]
+
 namespace Logback.Tests
 {
 	/// <summary>
