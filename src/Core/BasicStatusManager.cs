@@ -343,6 +343,32 @@ namespace CH.Qos.Logback.Core
             }
         }
 
+        [global::Android.Runtime.Register ("add", "(Lch/qos/logback/core/status/StatusListener;)Z", "")]
+        public virtual unsafe bool Add (global::CH.Qos.Logback.Core.Status.IStatusListener p0)
+        {
+            const string __id = "add.(Lch/qos/logback/core/status/StatusListener;)Z";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("remove", "(Lch/qos/logback/core/status/StatusListener;)V", "")]
+        public virtual unsafe void Remove (global::CH.Qos.Logback.Core.Status.IStatusListener p0)
+        {
+            const string __id = "remove.(Lch/qos/logback/core/status/StatusListener;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
         /// <summary>
         /// The JNI class name here must match the Register attribute, because every field and
         /// method lookup above goes through this object.

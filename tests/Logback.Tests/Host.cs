@@ -113,6 +113,20 @@ namespace Logback.Tests
 			JNIEnv.DeleteLocalRef (v);
 		}
 
+		/// <summary>The classic ch.qos.logback.classic.joran.JoranConfigurator, made as a host makes it.</summary>
+		public static CH.Qos.Logback.Core.Joran.JoranConfiguratorBase JoranConfigurator ()
+		{
+			var k = JNIEnv.FindClass ("ch/qos/logback/classic/joran/JoranConfigurator");
+			try { return Java.Lang.Object.GetObject<CH.Qos.Logback.Core.Joran.JoranConfiguratorBase> (JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "()V")), JniHandleOwnership.TransferLocalRef)!; } finally { JNIEnv.DeleteGlobalRef (k); }
+		}
+
+		/// <summary>The appender of this name attached to the logger, or null.</summary>
+		public static IAppender? Appender (IntPtr logger, string name)
+		{
+			var s = JNIEnv.NewString (name);
+			try { return Java.Lang.Object.GetObject<IAppender> (JNIEnv.CallObjectMethod (logger, JNIEnv.GetMethodID (loggerClass, "getAppender", "(Ljava/lang/String;)Lch/qos/logback/core/Appender;"), new JValue (s)), JniHandleOwnership.TransferLocalRef); } finally { JNIEnv.DeleteLocalRef (s); }
+		}
+
 		public static void ClearMdc () => JNIEnv.CallStaticVoidMethod (mdcClass, JNIEnv.GetStaticMethodID (mdcClass, "clear", "()V"));
 
 		public void Dispose ()

@@ -7,7 +7,7 @@ namespace CH.Qos.Logback.Core.Status
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ch.qos.logback.core.status']/class[@name='StatusListenerAsList']"
 	[global::Android.Runtime.Register ("ch/qos/logback/core/status/StatusListenerAsList", DoNotGenerateAcw=true)]
-	public class StatusListenerAsList : global::Java.Lang.Object
+	public class StatusListenerAsList : global::Java.Lang.Object, global::CH.Qos.Logback.Core.Status.IStatusListener
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ch/qos/logback/core/status/StatusListenerAsList", typeof (StatusListenerAsList));
 
