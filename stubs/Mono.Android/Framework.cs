@@ -135,7 +135,9 @@ namespace Java.Lang
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public class Thread : Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Thread", typeof (Thread));
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public virtual unsafe void Start () => _members.InstanceMethods.InvokeVirtualVoidMethod ("start.()V", this, null);
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -403,6 +405,14 @@ namespace Java.Util.Concurrent
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/CountDownLatch", typeof (CountDownLatch));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public CountDownLatch (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe CountDownLatch (int count) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var a = stackalloc JniArgumentValue [1];
+			a [0] = new JniArgumentValue (count);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(I)V", GetType (), a).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		public unsafe long Count => _members.InstanceMethods.InvokeVirtualInt64Method ("getCount.()J", this, null);
 		public unsafe void Await () => _members.InstanceMethods.InvokeVirtualVoidMethod ("await.()V", this, null);
 	}
@@ -535,6 +545,7 @@ namespace Javax.Net.Ssl
 		public override JniPeerMembers JniPeerMembers => _members;
 		public SSLContext (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public unsafe string? Protocol => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getProtocol.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		public unsafe SSLSocketFactory? SocketFactory => GetObject<SSLSocketFactory> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSocketFactory.()Ljavax/net/ssl/SSLSocketFactory;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		public unsafe SSLServerSocketFactory? ServerSocketFactory => GetObject<SSLServerSocketFactory> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getServerSocketFactory.()Ljavax/net/ssl/SSLServerSocketFactory;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
@@ -586,6 +597,23 @@ namespace Javax.Net.Ssl
 	internal sealed class SSLServerSocketInvoker : SSLServerSocket
 	{
 		public SSLServerSocketInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("javax/net/ssl/SSLSocket", DoNotGenerateAcw = true)]
+	public abstract class SSLSocket : Java.Net.Socket
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/net/ssl/SSLSocket", typeof (SSLSocket));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected SSLSocket (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe string []? GetEnabledProtocols () => (string []?) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEnabledProtocols.()[Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
+		public unsafe string []? GetEnabledCipherSuites () => (string []?) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEnabledCipherSuites.()[Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
+	}
+
+	[Register ("javax/net/ssl/SSLSocket", DoNotGenerateAcw = true)]
+	internal sealed class SSLSocketInvoker : SSLSocket
+	{
+		public SSLSocketInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 

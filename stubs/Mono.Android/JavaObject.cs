@@ -250,4 +250,16 @@ namespace Java.Security
 	{
 		public GeneralSecurityException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("java/security/KeyStoreException", DoNotGenerateAcw = true)]
+	public class KeyStoreException : GeneralSecurityException
+	{
+		public KeyStoreException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/security/NoSuchAlgorithmException", DoNotGenerateAcw = true)]
+	public class NoSuchAlgorithmException : GeneralSecurityException
+	{
+		public NoSuchAlgorithmException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }

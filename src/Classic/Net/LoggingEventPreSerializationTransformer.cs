@@ -116,6 +116,12 @@ namespace CH.Qos.Logback.Classic.Net
             }
         }
 
+        // The interface's transform(E) is bound with Object for E; Java's bridge method takes the event.
+        global::Java.IO.ISerializable? global::CH.Qos.Logback.Core.Spi.IPreSerializationTransformer.Transform(global::Java.Lang.Object? p0)
+        {
+            return Transform(global::Android.Runtime.Extensions.JavaCast<global::CH.Qos.Logback.Classic.Spi.ILoggingEvent>(p0)!);
+        }
+
         static readonly JniPeerMembers _members = new XAPeerMembers("ch/qos/logback/classic/net/LoggingEventPreSerializationTransformer", typeof(global::CH.Qos.Logback.Classic.Net.LoggingEventPreSerializationTransformer));
     }
 }

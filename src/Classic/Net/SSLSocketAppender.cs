@@ -163,6 +163,11 @@ namespace CH.Qos.Logback.Classic.Net
 			}
 		}
 
+		/// <summary>
+		/// Java's getPST is public on this class; the base binds it as the protected RawPST.
+		/// </summary>
+		public global::CH.Qos.Logback.Core.Spi.IPreSerializationTransformer PST => RawPST;
+
 		static Delegate? cb_setIncludeCallerData_Z;
 #pragma warning disable 0169
 		static Delegate GetSetIncludeCallerData_ZHandler ()

@@ -40,6 +40,28 @@ namespace CH.Qos.Logback.Classic.Net {
 
 		protected SimpleSSLSocketServer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='ch.qos.logback.classic.net']/class[@name='SimpleSSLSocketServer']/constructor[@name='SimpleSSLSocketServer' and count(parameter)=3]"
+		// The LoggerContext is not bound: the context that the host hands in as IContext goes here.
+		[Register (".ctor", "(Lch/qos/logback/classic/LoggerContext;ILjavax/net/ssl/SSLContext;)V", "")]
+		public unsafe SimpleSSLSocketServer (global::CH.Qos.Logback.Core.IContext p0, int p1, global::Javax.Net.Ssl.SSLContext p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lch/qos/logback/classic/LoggerContext;ILjavax/net/ssl/SSLContext;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lch/qos/logback/classic/LoggerContext;ILjavax/net/ssl/SSLContext;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.classic.net']/class[@name='SimpleSSLSocketServer']/method[@name='main' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
 		[Register ("main", "([Ljava/lang/String;)V", "")]
 		public static new unsafe void Main (string[] p0)

@@ -61,6 +61,26 @@ namespace CH.Qos.Logback.Classic.Net {
 		/// </summary>
 		protected SimpleSocketServer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='ch.qos.logback.classic.net']/class[@name='SimpleSocketServer']/constructor[@name='SimpleSocketServer' and count(parameter)=2]"
+		// The LoggerContext is not bound: the context that the host hands in as IContext goes here.
+		[Register (".ctor", "(Lch/qos/logback/classic/LoggerContext;I)V", "")]
+		public unsafe SimpleSocketServer (global::CH.Qos.Logback.Core.IContext p0, int p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lch/qos/logback/classic/LoggerContext;I)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lch/qos/logback/classic/LoggerContext;I)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
 		static Delegate GetIsClosedHandler ()
 		{
 			// The delegate is cached in a static field so the callback handed to JNI is not
@@ -115,6 +135,17 @@ namespace CH.Qos.Logback.Classic.Net {
 				// TransferLocalRef gives the wrapper the returned local reference, so it is not
 				// deleted here.
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.CountDownLatch> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			// setLatch is package-private in Java; the latch is counted down once the server socket listens.
+			[Register ("setLatch", "(Ljava/util/concurrent/CountDownLatch;)V", "")]
+			set {
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setLatch.(Ljava/util/concurrent/CountDownLatch;)V", this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
 			}
 		}
 

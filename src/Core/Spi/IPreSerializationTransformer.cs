@@ -8,6 +8,9 @@ namespace CH.Qos.Logback.Core.Spi {
 	[global::Android.Runtime.Register ("ch/qos/logback/core/spi/PreSerializationTransformer", "", "CH.Qos.Logback.Core.Spi.IPreSerializationTransformerInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
 	public partial interface IPreSerializationTransformer : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.spi']/interface[@name='PreSerializationTransformer']/method[@name='transform' and count(parameter)=1 and parameter[1][@type='E']]"
+		[Register ("transform", "(Ljava/lang/Object;)Ljava/io/Serializable;", "GetTransform_Ljava_lang_Object_Handler:CH.Qos.Logback.Core.Spi.IPreSerializationTransformerInvoker")]
+		global::Java.IO.ISerializable? Transform (global::Java.Lang.Object? p0);
 	}
 
 	[global::Android.Runtime.Register ("ch/qos/logback/core/spi/PreSerializationTransformer", DoNotGenerateAcw=true)]
@@ -64,6 +67,18 @@ namespace CH.Qos.Logback.Core.Spi {
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		public unsafe global::Java.IO.ISerializable? Transform (global::Java.Lang.Object? p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("transform.(Ljava/lang/Object;)Ljava/io/Serializable;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.IO.ISerializable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
 		}
 	}
 }
