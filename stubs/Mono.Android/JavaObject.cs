@@ -65,10 +65,7 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
-		~Object ()
-		{
-			// Global references are left to the end of the process: a finalizer thread is not attached to the JVM.
-		}
+		// No finalizer: a peer that is not disposed keeps its global reference to the end of the process.
 
 		public override unsafe string? ToString ()
 		{
