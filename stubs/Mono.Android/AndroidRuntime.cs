@@ -194,7 +194,6 @@ namespace Android.Runtime
 		public static IntPtr NewLocalRef (IntPtr handle) => Jni.NewLocalRef (handle);
 		public static IntPtr GetObjectClass (IntPtr handle) => Jni.GetObjectClass (handle);
 		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => Jni.IsInstanceOf (handle, klass);
-		public static bool IsSameObject (IntPtr a, IntPtr b) => Jni.IsSameObject (a, b);
 
 		public static string GetClassNameFromInstance (IntPtr handle)
 		{

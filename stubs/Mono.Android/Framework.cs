@@ -13,17 +13,6 @@ namespace Java.Lang
 		public override JniPeerMembers JniPeerMembers => _members;
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static Class? ForName (string className)
-		{
-			var s = Jni.NewString (className);
-			var a = stackalloc JniArgumentValue [1];
-			a [0] = new JniArgumentValue (s);
-			try {
-				var r = _members.StaticMethods.InvokeObjectMethod ("forName.(Ljava/lang/String;)Ljava/lang/Class;", a);
-				return GetObject<Class> (r.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally { Jni.DeleteLocalRef (s); }
-		}
-
 		public string? Name => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
 		public ClassLoader? ClassLoader => GetObject<ClassLoader> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getClassLoader.()Ljava/lang/ClassLoader;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -35,8 +24,6 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/ClassLoader", typeof (ClassLoader));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public ClassLoader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public static unsafe ClassLoader? SystemClassLoader => GetObject<ClassLoader> (_members.StaticMethods.InvokeObjectMethod ("getSystemClassLoader.()Ljava/lang/ClassLoader;", null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -69,8 +56,6 @@ namespace Java.Lang
 			a [0] = new JniArgumentValue (value);
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("(I)V", GetType (), a).Handle, JniHandleOwnership.TransferLocalRef);
 		}
-
-		public int IntValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("intValue.()I", this, null);
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -95,9 +80,6 @@ namespace Java.Lang
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public unsafe string? Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		public unsafe int Ordinal () => _members.InstanceMethods.InvokeVirtualInt32Method ("ordinal.()I", this, null);
 	}
 
 	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
@@ -119,11 +101,6 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/StringBuffer", typeof (StringBuffer));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public StringBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public StringBuffer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
 	}
 
 	[Register ("java/lang/StackTraceElement", DoNotGenerateAcw = true)]
@@ -182,7 +159,6 @@ namespace Java.IO
 			Jni.DeleteLocalRef (s);
 		}
 
-		public string? AbsolutePath => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAbsolutePath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		public string? Name => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
@@ -284,8 +260,6 @@ namespace Java.Net
 				return GetObject<InetAddress> (_members.StaticMethods.InvokeObjectMethod ("getByName.(Ljava/lang/String;)Ljava/net/InetAddress;", a).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally { Jni.DeleteLocalRef (s); }
 		}
-
-		public unsafe string? HostAddress => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getHostAddress.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/net/Socket", DoNotGenerateAcw = true)]
@@ -323,8 +297,6 @@ namespace Java.Util
 			a [0] = new JniArgumentValue (date);
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("(J)V", GetType (), a).Handle, JniHandleOwnership.TransferLocalRef);
 		}
-
-		public long Time => _members.InstanceMethods.InvokeVirtualInt64Method ("getTime.()J", this, null);
 	}
 
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
@@ -337,16 +309,6 @@ namespace Java.Util
 		public Properties () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public string? GetProperty (string key)
-		{
-			var s = Jni.NewString (key);
-			var a = stackalloc JniArgumentValue [1];
-			a [0] = new JniArgumentValue (s);
-			try {
-				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getProperty.(Ljava/lang/String;)Ljava/lang/String;", this, a).Handle, JniHandleOwnership.TransferLocalRef);
-			} finally { Jni.DeleteLocalRef (s); }
 		}
 
 		public void SetProperty (string key, string value)
@@ -368,7 +330,6 @@ namespace Java.Util
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Stack", typeof (Stack));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public Stack (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public unsafe int Size () => _members.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
 	}
 
 	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
@@ -414,7 +375,6 @@ namespace Java.Util.Concurrent
 		}
 
 		public unsafe long Count => _members.InstanceMethods.InvokeVirtualInt64Method ("getCount.()J", this, null);
-		public unsafe void Await () => _members.InstanceMethods.InvokeVirtualVoidMethod ("await.()V", this, null);
 	}
 }
 
@@ -426,8 +386,6 @@ namespace Java.Security
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/KeyStore", typeof (KeyStore));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public KeyStore (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public unsafe string? Type => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getType.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		public unsafe int Size () => _members.InstanceMethods.InvokeVirtualInt32Method ("size.()I", this, null);
 	}
 
 	[Register ("java/security/SecureRandom", DoNotGenerateAcw = true)]
@@ -436,7 +394,6 @@ namespace Java.Security
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/SecureRandom", typeof (SecureRandom));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public SecureRandom (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public unsafe string? Algorithm => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAlgorithm.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -555,7 +512,6 @@ namespace Javax.Net.Ssl
 		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/net/ssl/KeyManagerFactory", typeof (KeyManagerFactory));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public KeyManagerFactory (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public unsafe string? Algorithm => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAlgorithm.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("javax/net/ssl/SSLSocketFactory", DoNotGenerateAcw = true)]
@@ -673,15 +629,6 @@ namespace Org.Xml.Sax
 		static readonly JniPeerMembers _members = new XAPeerMembers ("org/xml/sax/InputSource", typeof (InputSource));
 		public override JniPeerMembers JniPeerMembers => _members;
 		public InputSource (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public unsafe InputSource (System.IO.Stream stream) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			var s = InputStreamAdapter.ToLocalJniHandle (stream);
-			var a = stackalloc JniArgumentValue [1];
-			a [0] = new JniArgumentValue (s);
-			SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/io/InputStream;)V", GetType (), a).Handle, JniHandleOwnership.TransferLocalRef);
-			Jni.DeleteLocalRef (s);
-		}
 	}
 }
 

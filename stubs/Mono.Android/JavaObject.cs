@@ -159,13 +159,6 @@ namespace Java.Lang
 			}
 		}
 
-		public unsafe Throwable? Cause {
-			get {
-				var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("getCause.()Ljava/lang/Throwable;", this, null);
-				return Object.GetObject<Throwable> (r.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
 		public unsafe override string ToString ()
 		{
 			var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null);
