@@ -60,6 +60,8 @@ namespace Java.Interop
 			*(IntPtr*) (args + 8) = (IntPtr) opts;
 			*(args + 16) = 1; // ignoreUnrecognized
 			IntPtr newVm, newEnv;
+			var sigchld = stackalloc byte [256]; // struct sigaction, kept whole
+			sigaction (SIGCHLD, null, sigchld);
 			int rc = create (&newVm, &newEnv, args);
 			foreach (var s in strings)
 				Marshal.FreeCoTaskMem (s);
@@ -67,7 +69,17 @@ namespace Java.Interop
 				throw new InvalidOperationException ("JNI_CreateJavaVM failed: " + rc);
 			vm = newVm;
 			env = newEnv;
+			// java.lang.ProcessImpl's initializer sets SIGCHLD to its default, which takes .NET's child
+			// process handling away: run it now, then give back what was in place before the VM. A .NET
+			// handler installed later stays, as Java sets SIGCHLD only once.
+			DeleteLocalRef (FindClass ("java/lang/ProcessImpl"));
+			sigaction (SIGCHLD, sigchld, null);
 		}
+
+		const int SIGCHLD = 17;
+
+		[DllImport ("libc")]
+		static extern int sigaction (int signal, byte* action, byte* oldAction);
 
 		/// <summary>The JNIEnv of the calling thread; the VM is made on first use and a new thread attached as a daemon.</summary>
 		public static IntPtr Env {

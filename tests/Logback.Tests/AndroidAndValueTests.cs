@@ -1,6 +1,7 @@
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Android.Content;
@@ -134,6 +135,21 @@ namespace Logback.Tests
 		}
 
 		[Fact]
+		public void ChildProcessesAreSeenToExitAfterJavaStartsOne ()
+		{
+			// sqlite-jdbc starts a process as it loads: .NET's own child processes must still be seen to exit.
+			Assert.True (ChildExits (), "a child started before Java's");
+			Java.Exec ("true");
+			Assert.True (ChildExits (), "a child started after Java's");
+		}
+
+		static bool ChildExits ()
+		{
+			using var child = Process.Start ("/bin/true");
+			return child.WaitForExit (10_000);
+		}
+
+		[Fact]
 		public void AndroidContextUtilGivesTheContextsFoldersAndSystemPropertiesTheirDefaults ()
 		{
 			var dir = Path.Combine (Path.GetTempPath (), "logback-context-" + Guid.NewGuid ());
@@ -214,6 +230,18 @@ namespace Logback.Tests
 				JNIEnv.DeleteLocalRef (utf8);
 				JNIEnv.DeleteLocalRef (buffer);
 				return JNIEnv.GetString (text, JniHandleOwnership.TransferLocalRef)!;
+			}
+
+			/// <summary>Starts the command as a Java child process (Runtime.exec).</summary>
+			public static void Exec (string command)
+			{
+				var runtime = JNIEnv.FindClass ("java/lang/Runtime");
+				var r = JNIEnv.CallStaticObjectMethod (runtime, JNIEnv.GetStaticMethodID (runtime, "getRuntime", "()Ljava/lang/Runtime;"));
+				var s = JNIEnv.NewString (command);
+				JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (r, JNIEnv.GetMethodID (runtime, "exec", "(Ljava/lang/String;)Ljava/lang/Process;"), new JValue (s)));
+				JNIEnv.DeleteLocalRef (s);
+				JNIEnv.DeleteLocalRef (r);
+				JNIEnv.DeleteGlobalRef (runtime);
 			}
 
 			public static void SetSystemProperty (string key, string value)

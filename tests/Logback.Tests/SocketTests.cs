@@ -42,7 +42,7 @@ namespace Logback.Tests
 			}) { RedirectStandardOutput = true, RedirectStandardError = true };
 			using var keytool = Process.Start (start)!;
 			var error = keytool.StandardError.ReadToEnd ();
-			keytool.WaitForExit ();
+			Assert.True (keytool.WaitForExit (60_000), "keytool did not exit");
 			Assert.True (keytool.ExitCode == 0, error);
 			return path;
 		}
