@@ -129,6 +129,10 @@ namespace Android.Runtime
 			if (handle == IntPtr.Zero)
 				return null;
 			var target = typeof (T);
+			if (Peers.Find (handle, target) is T living) {
+				JNIEnv.Release (handle, transfer);
+				return living;
+			}
 			Type? type = null;
 			// The object's own class first, then its superclasses: the most derived peer that is a T.
 			var klass = Jni.GetObjectClass (handle);
@@ -164,6 +168,57 @@ namespace Android.Runtime
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				throw;
 			}
+		}
+	}
+
+	/// <summary>The living peers of the Java objects, held weakly and found by identity: one Java object, one peer.</summary>
+	static unsafe class Peers
+	{
+		static readonly Dictionary<int, List<WeakReference<IJavaObject>>> byHash = new Dictionary<int, List<WeakReference<IJavaObject>>> ();
+		static IntPtr identityHashCode;
+		static int added;
+
+		static int Hash (IntPtr handle)
+		{
+			var system = Jni.FindClassCached ("java/lang/System");
+			if (identityHashCode == IntPtr.Zero)
+				identityHashCode = Jni.GetStaticMethodID (system, "identityHashCode", "(Ljava/lang/Object;)I");
+			var a = stackalloc JniArgumentValue [1];
+			a [0] = new JniArgumentValue (handle);
+			return Jni.Call<int> (Jni.Static, Jni.Int, IntPtr.Zero, system, identityHashCode, a);
+		}
+
+		static bool Dead (WeakReference<IJavaObject> w) => !w.TryGetTarget (out var p) || p.Handle == IntPtr.Zero;
+
+		/// <summary>Keeps the peer, whose handle is set, as the one for its Java object.</summary>
+		public static void Add (IJavaObject peer)
+		{
+			int hash = Hash (peer.Handle);
+			lock (byHash) {
+				if (++added % 4096 == 0) // now and then, the lists of collected peers go
+					foreach (var key in new List<int> (byHash.Keys)) {
+						byHash [key].RemoveAll (Dead);
+						if (byHash [key].Count == 0)
+							byHash.Remove (key);
+					}
+				if (!byHash.TryGetValue (hash, out var list))
+					byHash [hash] = list = new List<WeakReference<IJavaObject>> ();
+				list.RemoveAll (Dead);
+				list.Add (new WeakReference<IJavaObject> (peer));
+			}
+		}
+
+		/// <summary>The living peer of the handle's Java object that is of the type, or null.</summary>
+		public static IJavaObject? Find (IntPtr handle, Type type)
+		{
+			int hash = Hash (handle);
+			lock (byHash) {
+				if (byHash.TryGetValue (hash, out var list))
+					foreach (var w in list)
+						if (w.TryGetTarget (out var p) && p.Handle != IntPtr.Zero && type.IsInstanceOfType (p) && Jni.IsSameObject (p.Handle, handle))
+							return p;
+			}
+			return null;
 		}
 	}
 

@@ -42,7 +42,7 @@ namespace Android.Runtime
 		public void Clear () => _c.InstanceMethods.InvokeVirtualVoidMethod ("clear.()V", this, null);
 
 		/// <summary>The elements in the Java iterator's order.</summary>
-		protected IEnumerable<T> Items<T> ()
+		protected internal IEnumerable<T> Items<T> ()
 		{
 			var it = Iterator ();
 			try {
@@ -322,7 +322,7 @@ namespace Android.Runtime
 		public new ICollection<K> Keys => new List<K> (KeySetItems ());
 		public new ICollection<V> Values { get { var l = new List<V> (); foreach (var k in KeySetItems ()) l.Add (this [k]); return l; } }
 
-		IEnumerable<K> KeySetItems () { foreach (var k in KeySet ()) yield return (K) k!; }
+		IEnumerable<K> KeySetItems () => KeySet ().Items<K> ();
 
 		public void Add (K key, V value) => Put (key, value);
 		public bool ContainsKey (K key) => Has (key);

@@ -42,6 +42,7 @@ namespace Java.Lang
 			handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : Jni.NewGlobalRef (value);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				Jni.DeleteLocalRef (value);
+			Peers.Add (this);
 		}
 
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
@@ -145,6 +146,7 @@ namespace Java.Lang
 			handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : Jni.NewGlobalRef (value);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				Jni.DeleteLocalRef (value);
+			Peers.Add (this);
 		}
 
 		/// <summary>The Java message (getMessage()).</summary>

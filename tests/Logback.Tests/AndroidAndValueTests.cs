@@ -40,6 +40,7 @@ namespace Logback.Tests
 				Assert.Equal (e.ThreadName, vo.ThreadName);
 				Assert.Equal (e.TimeStamp, vo.TimeStamp);
 				Assert.Equal ("alice", vo.MDCPropertyMap ["user"]);
+				Assert.Equal (new [] { KeyValuePair.Create ("user", "alice") }, vo.MDCPropertyMap);
 				var sent = Assert.IsType<LoggingEventVO> (new LoggingEventPreSerializationTransformer ().Transform (e));
 				Assert.Equal ("took 42 ms", sent.FormattedMessage);
 
@@ -54,6 +55,15 @@ namespace Logback.Tests
 				var back = Java.ReadFrames (File.ReadAllBytes (file)).Select (Java.ReadObject<LoggingEventVO>).ToList ();
 				Assert.Equal (new [] { "INFO values first alice", "ERROR values second alice" },
 					back.Select (v => $"{v.Level} {v.LoggerName} {v.FormattedMessage} {v.MDCPropertyMap ["user"]}"));
+
+				// The stream-style calls: Init gives the stream that DoEncode writes a frame an event to.
+				var stream = Java.NewByteArrayOutputStream ();
+				var direct = new ObjectStreamEncoder { Context = host.Context };
+				direct.Init (stream);
+				direct.DoEncode (Host.Event (logger, "INFO", "third").JavaCast<global::Java.Lang.Object> ());
+				direct.DoEncode (Host.Event (logger, "WARN", "fourth").JavaCast<global::Java.Lang.Object> ());
+				Assert.Equal (new [] { "INFO values third", "WARN values fourth" },
+					Java.ReadFrames (Java.ToByteArray (stream)).Select (Java.ReadObject<LoggingEventVO>).Select (v => $"{v.Level} {v.LoggerName} {v.FormattedMessage}"));
 			} finally {
 				Host.ClearMdc ();
 				File.Delete (file);
@@ -262,6 +272,15 @@ namespace Logback.Tests
 
 			public static void SetTimeStamp (ILoggingEvent e, long millis)
 				=> JNIEnv.CallVoidMethod (e.Handle, JNIEnv.GetMethodID (loggingEvent, "setTimeStamp", "(J)V"), new JValue (millis));
+
+			public static global::Java.IO.OutputStream NewByteArrayOutputStream ()
+				=> global::Java.Lang.Object.GetObject<global::Java.IO.OutputStream> (JNIEnv.NewObject (bytesOut, JNIEnv.GetMethodID (bytesOut, "<init>", "()V")), JniHandleOwnership.TransferLocalRef)!;
+
+			public static byte [] ToByteArray (global::Java.IO.OutputStream stream)
+			{
+				var bytes = JNIEnv.CallObjectMethod (stream.Handle, JNIEnv.GetMethodID (bytesOut, "toByteArray", "()[B"));
+				return (byte []) JNIEnv.GetArray (bytes, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
+			}
 
 			public static global::Java.IO.InputStream FileInputStream (string path)
 			{

@@ -19,10 +19,12 @@ namespace Logback.Tests
 			threshold.SetLevel ("WARN");
 			threshold.Start ();
 
-			Assert.Equal (FilterReply.Accept, levelFilter.Decide (Host.Event (logger, "INFO", "match")));
-			Assert.Equal (FilterReply.Deny, levelFilter.Decide (Host.Event (logger, "ERROR", "mismatch")));
-			Assert.Equal (FilterReply.Deny, threshold.Decide (Host.Event (logger, "INFO", "below")));
-			Assert.Equal (FilterReply.Neutral, threshold.Decide (Host.Event (logger, "WARN", "at")));
+			// One Java object, one peer: the replies compare with ==.
+			Assert.True (FilterReply.Deny == FilterReply.Deny);
+			Assert.True (levelFilter.Decide (Host.Event (logger, "INFO", "match")) == FilterReply.Accept);
+			Assert.Same (FilterReply.Deny, levelFilter.Decide (Host.Event (logger, "ERROR", "mismatch")));
+			Assert.Same (FilterReply.Deny, threshold.Decide (Host.Event (logger, "INFO", "below")));
+			Assert.Same (FilterReply.Neutral, threshold.Decide (Host.Event (logger, "WARN", "at")));
 		}
 	}
 }

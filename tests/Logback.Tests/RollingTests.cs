@@ -87,7 +87,7 @@ namespace Logback.Tests
 		public void ZipSuffixZipsTheArchive ()
 		{
 			var zip = Window ("z.%i.log.zip", new FileAppender { Context = host.Context, File = P ("app.log") });
-			Assert.Equal (CompressionMode.Zip, zip.CompressionMode);
+			Assert.Same (CompressionMode.Zip, zip.CompressionMode);
 			File.WriteAllText (P ("app.log"), "zipped");
 			zip.Rollover ();
 			using (var archive = ZipFile.OpenRead (P ("z.1.log.zip"))) {

@@ -78,7 +78,7 @@ namespace Logback.Tests
 			var async = new AsyncAppender { Context = host.Context, Name = "async", QueueSize = 10, IncludeCallerData = true };
 			async.AddAppender (file);
 			Assert.True (async.IsAttached (file));
-			Assert.Equal (file, async.GetAppender ("async-file"));
+			Assert.Same (file, async.GetAppender ("async-file"));
 			var it = async.IteratorForAppenders ()!;
 			Assert.Equal (file, it.Next ());
 			Assert.False (it.HasNext);
@@ -162,7 +162,7 @@ namespace Logback.Tests
 			var b = NewFileAppender (host.Context, "b");
 			attachable.AddAppender (a);
 			attachable.AddAppender (b);
-			Assert.Equal (b, attachable.GetAppender ("b"));
+			Assert.Same (b, attachable.GetAppender ("b"));
 			Assert.True (attachable.IsAttached (a));
 			var it = attachable.IteratorForAppenders ()!;
 			Assert.Equal (a, it.Next ());

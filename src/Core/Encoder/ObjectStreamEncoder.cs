@@ -91,6 +91,32 @@ namespace CH.Qos.Logback.Core.Encoder {
 			__this.DoEncode (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='ch.qos.logback.core.encoder']/class[@name='ObjectStreamEncoder']/method[@name='init' and count(parameter)=1 and parameter[1][@type='java.io.OutputStream']]"
+		[Register ("init", "(Ljava/io/OutputStream;)V", "GetInit_Ljava_io_OutputStream_Handler")]
+		public virtual unsafe void Init (global::Java.IO.OutputStream? p0)
+		{
+			const string __id = "init.(Ljava/io/OutputStream;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate? cb_init_Ljava_io_OutputStream_;
+		static Delegate GetInit_Ljava_io_OutputStream_Handler ()
+		{
+			return cb_init_Ljava_io_OutputStream_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Init_Ljava_io_OutputStream_);
+		}
+
+		static void n_Init_Ljava_io_OutputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::CH.Qos.Logback.Core.Encoder.ObjectStreamEncoder __this = global::Java.Lang.Object.GetObject<global::CH.Qos.Logback.Core.Encoder.ObjectStreamEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Java.IO.OutputStream? p0 = global::Java.Lang.Object.GetObject<global::Java.IO.OutputStream> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Init (p0);
+		}
+
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
